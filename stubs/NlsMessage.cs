@@ -1,6 +1,5 @@
 // Stand-in for the …Nls library of the larger program, which can't be had; written from this
 // library's callers.
-using System;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
